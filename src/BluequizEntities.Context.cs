@@ -3,8 +3,8 @@ namespace BlueQuiz.Models
     using System;
     using System.Data.Entity;
     using System.Data.Entity.Infrastructure;
-    using System.Data.Objects;
-    using System.Data.Objects.DataClasses;
+    using System.Data.Entity.Core.Objects;
+    using System.Data.Entity.Core.Objects.DataClasses;
     
     /// <summary>
     /// Object context for the quiz model. Every query and stored-procedure call below runs against
@@ -29,7 +29,7 @@ namespace BlueQuiz.Models
             this.ContextOptions.LazyLoadingEnabled = true;
         }
     
-        public BluequizEntities(System.Data.EntityClient.EntityConnection connection)
+        public BluequizEntities(System.Data.Entity.Core.EntityClient.EntityConnection connection)
             : base(connection, "BluequizEntities")
         {
             this.ContextOptions.LazyLoadingEnabled = true;

@@ -6,9 +6,9 @@ namespace BlueQuiz.Models
     /// No Metadata Documentation available.
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="BluequizModel", Name="bq_Question")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="BluequizModel", Name="bq_Question")]
     [global::System.Serializable()]
-    public class bq_Question : global::System.Data.Objects.DataClasses.EntityObject
+    public class bq_Question : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -35,7 +35,7 @@ namespace BlueQuiz.Models
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Guid QuestionId
         {
             get
@@ -47,7 +47,7 @@ namespace BlueQuiz.Models
                 if (_QuestionId != value)
                 {
                     ReportPropertyChanging("QuestionId");
-                    _QuestionId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "QuestionId");
+                    _QuestionId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "QuestionId");
                     ReportPropertyChanged("QuestionId");
                 }
             }
@@ -58,7 +58,7 @@ namespace BlueQuiz.Models
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.String Content
         {
             get
@@ -68,7 +68,7 @@ namespace BlueQuiz.Models
             set
             {
                 ReportPropertyChanging("Content");
-                _Content = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Content");
+                _Content = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Content");
                 ReportPropertyChanged("Content");
             }
         }
@@ -78,7 +78,7 @@ namespace BlueQuiz.Models
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Int32 QuestionOrder
         {
             get
@@ -88,7 +88,7 @@ namespace BlueQuiz.Models
             set
             {
                 ReportPropertyChanging("QuestionOrder");
-                _QuestionOrder = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "QuestionOrder");
+                _QuestionOrder = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "QuestionOrder");
                 ReportPropertyChanged("QuestionOrder");
             }
         }
@@ -98,7 +98,7 @@ namespace BlueQuiz.Models
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.DateTime DateCreated
         {
             get
@@ -108,7 +108,7 @@ namespace BlueQuiz.Models
             set
             {
                 ReportPropertyChanging("DateCreated");
-                _DateCreated = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "DateCreated");
+                _DateCreated = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "DateCreated");
                 ReportPropertyChanged("DateCreated");
             }
         }
@@ -120,20 +120,20 @@ namespace BlueQuiz.Models
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BluequizModel", "FK_bq_Answer_bq_Question", "bq_Answer")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BluequizModel", "FK_bq_Answer_bq_Question", "bq_Answer")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<bq_Answer> bq_Answer
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<bq_Answer> bq_Answer
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<bq_Answer>("BluequizModel.FK_bq_Answer_bq_Question", "bq_Answer");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<bq_Answer>("BluequizModel.FK_bq_Answer_bq_Question", "bq_Answer");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<bq_Answer>("BluequizModel.FK_bq_Answer_bq_Question", "bq_Answer", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<bq_Answer>("BluequizModel.FK_bq_Answer_bq_Question", "bq_Answer", value);
                 }
             }
         }
@@ -145,9 +145,9 @@ namespace BlueQuiz.Models
     /// No Metadata Documentation available.
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="BluequizModel", Name="bq_Answer_GetByQuestion_Result")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="BluequizModel", Name="bq_Answer_GetByQuestion_Result")]
     [global::System.Serializable()]
-    public class bq_Answer_GetByQuestion_Result : global::System.Data.Objects.DataClasses.ComplexObject
+    public class bq_Answer_GetByQuestion_Result : global::System.Data.Entity.Core.Objects.DataClasses.ComplexObject
     {
         #region Factory Method
     
@@ -176,7 +176,7 @@ namespace BlueQuiz.Models
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Guid AnswerId
         {
             get
@@ -186,7 +186,7 @@ namespace BlueQuiz.Models
             set
             {
                 ReportPropertyChanging("AnswerId");
-                _AnswerId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "AnswerId");
+                _AnswerId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "AnswerId");
                 ReportPropertyChanged("AnswerId");
             }
         }
@@ -196,7 +196,7 @@ namespace BlueQuiz.Models
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Guid QuestionId
         {
             get
@@ -206,7 +206,7 @@ namespace BlueQuiz.Models
             set
             {
                 ReportPropertyChanging("QuestionId");
-                _QuestionId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "QuestionId");
+                _QuestionId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "QuestionId");
                 ReportPropertyChanged("QuestionId");
             }
         }
@@ -216,7 +216,7 @@ namespace BlueQuiz.Models
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.String Content
         {
             get
@@ -226,7 +226,7 @@ namespace BlueQuiz.Models
             set
             {
                 ReportPropertyChanging("Content");
-                _Content = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Content");
+                _Content = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Content");
                 ReportPropertyChanged("Content");
             }
         }
@@ -236,7 +236,7 @@ namespace BlueQuiz.Models
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Int32 AnswerOrder
         {
             get
@@ -246,7 +246,7 @@ namespace BlueQuiz.Models
             set
             {
                 ReportPropertyChanging("AnswerOrder");
-                _AnswerOrder = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "AnswerOrder");
+                _AnswerOrder = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "AnswerOrder");
                 ReportPropertyChanged("AnswerOrder");
             }
         }
@@ -256,7 +256,7 @@ namespace BlueQuiz.Models
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Boolean IsAnswer
         {
             get
@@ -266,7 +266,7 @@ namespace BlueQuiz.Models
             set
             {
                 ReportPropertyChanging("IsAnswer");
-                _IsAnswer = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "IsAnswer");
+                _IsAnswer = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "IsAnswer");
                 ReportPropertyChanged("IsAnswer");
             }
         }
@@ -279,9 +279,9 @@ namespace BlueQuiz.Models
     /// No Metadata Documentation available.
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="BluequizModel", Name="bq_Question_GetById_Result")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="BluequizModel", Name="bq_Question_GetById_Result")]
     [global::System.Serializable()]
-    public class bq_Question_GetById_Result : global::System.Data.Objects.DataClasses.ComplexObject
+    public class bq_Question_GetById_Result : global::System.Data.Entity.Core.Objects.DataClasses.ComplexObject
     {
         #region Factory Method
     
@@ -308,7 +308,7 @@ namespace BlueQuiz.Models
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Guid QuestionId
         {
             get
@@ -318,7 +318,7 @@ namespace BlueQuiz.Models
             set
             {
                 ReportPropertyChanging("QuestionId");
-                _QuestionId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "QuestionId");
+                _QuestionId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "QuestionId");
                 ReportPropertyChanged("QuestionId");
             }
         }
@@ -328,7 +328,7 @@ namespace BlueQuiz.Models
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.String Content
         {
             get
@@ -338,7 +338,7 @@ namespace BlueQuiz.Models
             set
             {
                 ReportPropertyChanging("Content");
-                _Content = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Content");
+                _Content = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Content");
                 ReportPropertyChanged("Content");
             }
         }
@@ -348,7 +348,7 @@ namespace BlueQuiz.Models
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Int32 QuestionOrder
         {
             get
@@ -358,7 +358,7 @@ namespace BlueQuiz.Models
             set
             {
                 ReportPropertyChanging("QuestionOrder");
-                _QuestionOrder = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "QuestionOrder");
+                _QuestionOrder = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "QuestionOrder");
                 ReportPropertyChanged("QuestionOrder");
             }
         }
@@ -368,7 +368,7 @@ namespace BlueQuiz.Models
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.DateTime DateCreated
         {
             get
@@ -378,7 +378,7 @@ namespace BlueQuiz.Models
             set
             {
                 ReportPropertyChanging("DateCreated");
-                _DateCreated = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "DateCreated");
+                _DateCreated = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "DateCreated");
                 ReportPropertyChanged("DateCreated");
             }
         }
