@@ -1,3 +1,10 @@
+#region EDM Relationship Metadata
+
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmSchemaAttribute()]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("BluequizModel", "FK_bq_Answer_bq_Question", "bq_Question", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(BlueQuiz.Models.bq_Question), "bq_Answer", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(BlueQuiz.Models.bq_Answer), true)]
+
+#endregion
+
 namespace BlueQuiz.Models
 {
     #region Entities
