@@ -41,7 +41,7 @@ namespace BlueQuiz.Models
             {
                 // The set is created on first access and the same instance is reused for the life
                 // of this context.
-                if ((_bq_Answer == null))
+                if (_bq_Answer == null)
                 {
                     _bq_Answer = base.CreateObjectSet<bq_Answer>("bq_Answer");
                 }
@@ -53,7 +53,7 @@ namespace BlueQuiz.Models
         {
             get
             {
-                if ((_bq_Question == null))
+                if (_bq_Question == null)
                 {
                     _bq_Question = base.CreateObjectSet<bq_Question>("bq_Question");
                 }

@@ -138,7 +138,7 @@ namespace BlueQuiz.Models
             }
             set
             {
-                if ((value != null))
+                if (value != null)
                 {
                     ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<bq_Answer>("BluequizModel.FK_bq_Answer_bq_Question", "bq_Answer", value);
                 }

@@ -175,7 +175,7 @@ namespace BlueQuiz.Models
             // existing reference stays in place.
             set
             {
-                if ((value != null))
+                if (value != null)
                 {
                     ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<bq_Question>("BluequizModel.FK_bq_Answer_bq_Question", "bq_Question", value);
                 }
